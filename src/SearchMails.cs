@@ -20,6 +20,7 @@ namespace CalvaZa
         public object RegexOptions { get; private set; }
         private NotesDatabase NSFDatabase;
         private NotesSession session;
+        private NSFUtility NSF;
         private string folderId;
         bool Selected;
         List<string> CheckedNodeList;
@@ -98,6 +99,12 @@ namespace CalvaZa
             // A new thread is made per click; only the latest is kept in searchThread for Stop and
             // New Search to abort.
             searchThread = new Thread(new ThreadStart(Search));
+            // A search leaves Selected as it found the last root node, so it is worked out afresh.
+            Selected = false;
+            foreach (TreeNode node in treeViewSearch.Nodes)
+            {
+                IsNodeSelected(node);
+            }
             if (Selected)
             {
                 buttonStop.Enabled = true;
@@ -106,6 +113,7 @@ namespace CalvaZa
                 if (TO.Text == "" && From.Text == "" && Subject.Text == "" && !receivedBefore.Checked && !receivedAfter.Checked && !receivedOn.Checked && !hasAttachments.Checked)
                 {
                     MessageBox.Show("Please Select A Search Criteria!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    buttonSearch.Enabled = true;
                 }
                 else
                 {
