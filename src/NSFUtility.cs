@@ -21,7 +21,8 @@ namespace MailsDaddy
         /// </summary>
         public MapiMessage ToMapiMessage(NotesDocument doc)
         {
-            return ToMapi(doc, Text(doc, "From"), Text(doc, "INetFrom") ?? Text(doc, "From"), Text(doc, "SendTo"), Date(doc, "DeliveredDate", "PostedDate"));
+            string from = Text(doc, "From");
+            return ToMapi(doc, from, Text(doc, "INetFrom") ?? from, Text(doc, "SendTo"), Date(doc, "DeliveredDate", "PostedDate"));
         }
 
         /// <summary>
@@ -29,7 +30,8 @@ namespace MailsDaddy
         /// </summary>
         public MapiMessage ToMapiCalendar(NotesDocument doc)
         {
-            return ToMapi(doc, Text(doc, "Chair"), Text(doc, "Chair"), Text(doc, "RequiredAttendees"), Date(doc, "StartDateTime"));
+            string chair = Text(doc, "Chair");
+            return ToMapi(doc, chair, chair, Text(doc, "RequiredAttendees"), Date(doc, "StartDateTime"));
         }
 
         /// <summary>
@@ -37,7 +39,8 @@ namespace MailsDaddy
         /// </summary>
         public MapiMessage ToMapiTask(NotesDocument doc)
         {
-            return ToMapi(doc, Text(doc, "Chair"), Text(doc, "Chair"), Text(doc, "AssignedTo"), Date(doc, "DueDateTime", "StartDateTime"));
+            string chair = Text(doc, "Chair");
+            return ToMapi(doc, chair, chair, Text(doc, "AssignedTo"), Date(doc, "DueDateTime", "StartDateTime"));
         }
 
         /// <summary>

@@ -58,11 +58,12 @@ namespace Tests
         }
 
         /// <summary>Clicks a button of the hidden dialog, as PerformClick does on a shown one.</summary>
-        public static void Click(SearchMails form, string button)
+        public static void Click(SearchMails form, string name)
         {
-            if (Get<Button>(form, button).Enabled)
+            Button button = Get<Button>(form, name);
+            if (button.Enabled)
             {
-                Raise(Get<Button>(form, button), "OnClick", EventArgs.Empty);
+                Raise(button, "OnClick", EventArgs.Empty);
             }
         }
 
