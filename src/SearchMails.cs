@@ -77,7 +77,7 @@ namespace CalvaZa
             if (mailList.SelectedItems.Count > 0)
             {
                 int i = mailList.Items.IndexOf(mailList.SelectedItems[0]);
-                if (i <= searchResultList.Count)
+                if (i < searchResultList.Count)
                 {
                     Mail objmail = new Mail(searchResultList[i]);
                     objmail.ShowDialog();
@@ -96,9 +96,11 @@ namespace CalvaZa
         {
             
             buttonSearch.Enabled = false;
-            // A new thread is made per click; only the latest is kept in searchThread for Stop and
-            // New Search to abort.
+            // A new thread is made per click and kept in searchThread for Stop and New Search to
+            // abort. Search stays disabled until it ends, so only one runs at a time, and it does not
+            // keep the program alive once the dialog is closed.
             searchThread = new Thread(new ThreadStart(Search));
+            searchThread.IsBackground = true;
             // A search leaves Selected as it found the last root node, so it is worked out afresh.
             Selected = false;
             foreach (TreeNode node in treeViewSearch.Nodes)
@@ -114,11 +116,11 @@ namespace CalvaZa
                 {
                     MessageBox.Show("Please Select A Search Criteria!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     buttonSearch.Enabled = true;
+                    buttonStop.Enabled = false;
                 }
                 else
                 {
                     searchThread.Start();
-                    buttonSearch.Enabled = true;
                 }
             }
             else
@@ -176,6 +178,7 @@ namespace CalvaZa
                 this.Invoke(new MethodInvoker(() =>
                 {
                     buttonStop.Enabled = false;
+                    buttonSearch.Enabled = true;
                 }));
             }
             catch (Exception)
@@ -448,6 +451,7 @@ namespace CalvaZa
             {
                 searchThread.Abort();
             }
+            buttonSearch.Enabled = true;
             if (searchResultList.Count > 0)
             {
                 MessageBox.Show(searchResultList.Count + " Messages Found!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -492,6 +496,7 @@ namespace CalvaZa
             {
                 searchThread.Abort();
             }
+            buttonSearch.Enabled = true;
             // Unchecking each root clears every node below it through AfterCheck.
             foreach (TreeNode node in treeViewSearch.Nodes)
             {
@@ -597,10 +602,14 @@ namespace CalvaZa
                 ActivateNow actNow = new ActivateNow();
                 actNow.ShowDialog();
             }
+            else if (mailList.SelectedItems.Count == 0)
+            {
+                MessageBox.Show("Please Select A File To Save!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             else
             {
-                // MultiSelect is off, so SelectedItems[0] is the only selection; it must exist or
-                // this line throws. Its row position indexes searchResultList.
+                // MultiSelect is off, so SelectedItems[0] is the only selection. Its row position
+                // indexes searchResultList.
                 MapiMessage message = searchResultList[mailList.Items.IndexOf(mailList.SelectedItems[0])];
                 // ':' is not allowed in Windows file names, so a subject of "RE: Plan" is offered
                 // as "RE- Plan".

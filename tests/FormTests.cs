@@ -32,6 +32,8 @@ namespace Tests
                     shown = Ui.Dialogs(() => Ui.Click(form, "buttonStop"));
                 };
                 Ui.Click(form, "buttonSearch");
+                // A second search can't start while this one runs.
+                Assert.False(Ui.Get<Button>(form, "buttonSearch").Enabled);
                 form.BeginInvoke(stopAfterARow);
                 Thread search = Ui.Get<Thread>(form, "searchThread");
                 for (int wait = 0; wait < 500 && search.IsAlive; wait++)
@@ -42,6 +44,7 @@ namespace Tests
                 Assert.False(search.IsAlive);
                 Assert.InRange(list.Items.Count, 1, 5);
                 Assert.Equal(new[] { found + " Messages Found!" }, shown);
+                Assert.True(Ui.Get<Button>(form, "buttonSearch").Enabled);
             }
         }
 

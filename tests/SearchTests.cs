@@ -136,6 +136,7 @@ namespace Tests
 
                 Ui.Node(form, "Inbox").Checked = true;
                 Assert.Equal(new[] { "Please Select A Search Criteria!" }, Ui.Search(form));
+                Assert.False(Ui.Get<Button>(form, "buttonStop").Enabled);
 
                 Ui.Get<TextBox>(form, "TO").Text = "team";
                 Assert.Equal(new[] { "1 Messages Found!" }, Ui.Search(form));
