@@ -35,7 +35,7 @@ namespace CalvaZa
         /// These characters are trimmed from the end of node labels, so "Inbox (12)" is stored as
         /// "Inbox".
         /// </summary>
-        char[] c = { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', '(', ')', ' ' };
+        char[] countSuffixChars = { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', '(', ')', ' ' };
         private Thread searchThread;
 
         public SearchMails(TreeView tree, bool demo)
@@ -528,11 +528,11 @@ namespace CalvaZa
             Selected = true;
             if (e.Node != treeViewSearch.TopNode)
             {
-                // Labels are stored trimmed by c and are not removed on uncheck. The node at
-                // TopNode is not recorded.
-                if (!CheckedNodeList.Contains(e.Node.Text.TrimEnd(c)))
+                // Labels are stored trimmed by countSuffixChars and are not removed on uncheck.
+                // The node at TopNode is not recorded.
+                if (!CheckedNodeList.Contains(e.Node.Text.TrimEnd(countSuffixChars)))
                 {
-                    CheckedNodeList.Add(e.Node.Text.TrimEnd(c));
+                    CheckedNodeList.Add(e.Node.Text.TrimEnd(countSuffixChars));
                 }
             }
             foreach (TreeNode node in e.Node.Nodes)
