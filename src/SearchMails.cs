@@ -428,7 +428,7 @@ namespace CalvaZa
         /// </summary>
         private void buttonSearch_MouseEnter(object sender, EventArgs e)
         {
-            buttonSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            buttonSearch.BackColor = System.Drawing.Color.FromArgb(67, 130, 197);
             buttonSearch.ForeColor = System.Drawing.Color.White;
         }
         /// <summary>
@@ -437,7 +437,7 @@ namespace CalvaZa
         private void buttonSearch_MouseLeave(object sender, EventArgs e)
         {
             buttonSearch.BackColor = System.Drawing.Color.White;
-            buttonSearch.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            buttonSearch.ForeColor = System.Drawing.Color.FromArgb(67, 130, 197);
         }
         /// <summary>
         /// When Tis Stop Button Will Be Pressed Search Is Stopped
@@ -466,7 +466,7 @@ namespace CalvaZa
         /// </summary>
         private void buttonStop_MouseEnter(object sender, EventArgs e)
         {
-            buttonStop.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            buttonStop.BackColor = System.Drawing.Color.FromArgb(67, 130, 197);
             buttonStop.ForeColor = System.Drawing.Color.White;
         }
         /// <summary>
@@ -475,7 +475,7 @@ namespace CalvaZa
         private void buttonStop_MouseLeave(object sender, EventArgs e)
         {
             buttonStop.BackColor = System.Drawing.Color.White;
-            buttonStop.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            buttonStop.ForeColor = System.Drawing.Color.FromArgb(67, 130, 197);
         }
         /// <summary>
         /// When this Button Is Pressed all Search Result Is Cleared.
@@ -508,7 +508,7 @@ namespace CalvaZa
         /// </summary>
         private void buttonNewSearch_MouseEnter(object sender, EventArgs e)
         {
-            buttonNewSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            buttonNewSearch.BackColor = System.Drawing.Color.FromArgb(67, 130, 197);
             buttonNewSearch.ForeColor = System.Drawing.Color.White;
         }
         /// <summary>
@@ -517,7 +517,7 @@ namespace CalvaZa
         private void buttonNewSearch_MouseLeave(object sender, EventArgs e)
         {
             buttonNewSearch.BackColor = System.Drawing.Color.White;
-            buttonNewSearch.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            buttonNewSearch.ForeColor = System.Drawing.Color.FromArgb(67, 130, 197);
         }
         /// <summary>
         /// Checks Or Unchecks The Child Nodes Of The Checked Node In Tree View
@@ -625,14 +625,14 @@ namespace CalvaZa
 
         private void btnCancel_MouseEnter(object sender, EventArgs e)
         {
-            btnCancel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            btnCancel.BackColor = System.Drawing.Color.FromArgb(67, 130, 197);
             btnCancel.ForeColor = System.Drawing.Color.White;
         }
 
         private void btnCancel_MouseLeave(object sender, EventArgs e)
         {
             btnCancel.BackColor = System.Drawing.Color.White;
-            btnCancel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            btnCancel.ForeColor = System.Drawing.Color.FromArgb(67, 130, 197);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -642,14 +642,14 @@ namespace CalvaZa
 
         private void btnExport_MouseEnter(object sender, EventArgs e)
         {
-            btnExport.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            btnExport.BackColor = System.Drawing.Color.FromArgb(67, 130, 197);
             btnExport.ForeColor = System.Drawing.Color.White;
         }
 
         private void btnExport_MouseLeave(object sender, EventArgs e)
         {
             btnExport.BackColor = System.Drawing.Color.White;
-            btnExport.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(67)))), ((int)(((byte)(130)))), ((int)(((byte)(197)))));
+            btnExport.ForeColor = System.Drawing.Color.FromArgb(67, 130, 197);
         }
 
         private void btnExport_Click(object sender, EventArgs e)
