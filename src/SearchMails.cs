@@ -401,15 +401,15 @@ namespace CalvaZa
                 }
                 else if (mail.Flags.HasFlag(MapiMessageFlags.MSGFLAG_READ) && mail.Flags.HasFlag(MapiMessageFlags.MSGFLAG_HASATTACH))
                 {
-                    item.ImageIndex = 1; ;
+                    item.ImageIndex = 1;
                 }
                 else if (!mail.Flags.HasFlag(MapiMessageFlags.MSGFLAG_READ) && !mail.Flags.HasFlag(MapiMessageFlags.MSGFLAG_HASATTACH))
                 {
-                    item.ImageIndex = 2; ;
+                    item.ImageIndex = 2;
                 }
                 else if (!mail.Flags.HasFlag(MapiMessageFlags.MSGFLAG_READ) && mail.Flags.HasFlag(MapiMessageFlags.MSGFLAG_HASATTACH))
                 {
-                    item.ImageIndex = 3; ;
+                    item.ImageIndex = 3;
                 }
                 item.SubItems.Add(mail.SenderName + "<" + mail.SenderEmailAddress + ">");
                 item.SubItems.Add(mail.DisplayTo);
