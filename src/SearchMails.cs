@@ -214,7 +214,7 @@ namespace CalvaZa
                         {
                             try
                             {
-                                MapiMessage message = new MapiMessage();
+                                MapiMessage message;
                                 // The tests run in this order: node text containing "Calendar",
                                 // then a file name containing "notebook", then a node name
                                 // containing "To do's". The first match picks the converter, and
